@@ -2,16 +2,12 @@ using System.Xml.Serialization;
 
 namespace ECMCommander.Interfaces.Ribbon
 {
-	/// <summary>
-	/// Button setters never call RaisePropertyChangedEvent, so listeners are not told when Id,
-	/// Label, OnAction or Size change.
-	/// </summary>
 	public class Button : UIElement
 	{
 		[XmlAttribute("id")]
 		public string Id { 
 			get { return m_id; }
-			set { m_id = value; }
+			set { m_id = value; RaisePropertyChangedEvent("Id"); }
 		}
 
 		private string m_id;
@@ -20,7 +16,7 @@ namespace ECMCommander.Interfaces.Ribbon
 		public string Label 
 		{ 
 			get { return m_label; } 
-			set { m_label = value; }
+			set { m_label = value; RaisePropertyChangedEvent("Label"); }
 		}
 
 		private string m_label;
@@ -29,12 +25,18 @@ namespace ECMCommander.Interfaces.Ribbon
 		public string OnAction 
 		{ 
 			get { return m_onAction; }
-			set { m_onAction = value; }
+			set { m_onAction = value; RaisePropertyChangedEvent("OnAction"); }
 		}
 
 		private string m_onAction;
 
 		[XmlAttribute("size")]
-		public string Size { get; set; }
+		public string Size 
+		{ 
+			get { return m_size; }
+			set { m_size = value; RaisePropertyChangedEvent("Size"); }
+		}
+
+		private string m_size;
 	}
 }

@@ -94,5 +94,19 @@ namespace ECMCommander.Interfaces.Ribbon.Tests
 			Assert.Equal(new[] { "Label" }, tabChanges);
 			Assert.Equal(new[] { "Id" }, groupChanges);
 		}
+
+		[Fact]
+		public void ButtonSetters_RaisePropertyChanged()
+		{
+			Button button = new Button();
+			List<string> changes = Changes(button);
+
+			button.Id = "b1";
+			button.Label = "Open";
+			button.OnAction = "OnOpen";
+			button.Size = "large";
+
+			Assert.Equal(new[] { "Id", "Label", "OnAction", "Size" }, changes);
+		}
 	}
 }
