@@ -42,8 +42,7 @@ namespace ECMCommander.Interfaces.Ribbon
 			// Invalid XML or a mismatched root makes Deserialize throw InvalidOperationException,
 			// which is not caught here.
 			XmlSerializer serializer = new XmlSerializer(typeof(CustomUI));
-			CustomUI rt = (CustomUI)serializer.Deserialize(fstream);
-			return rt;
+			return (CustomUI)serializer.Deserialize(fstream);
 		}
 		#region INotifyPropertyChanged Members
 
