@@ -1,5 +1,4 @@
 using System;
-using ECMCommander.Interfaces.Ribbon;
 
 namespace ECMCommander.Interfaces.Ribbon.Example
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
-using ECMCommander.Interfaces.Ribbon;
 using Xunit;
 
 namespace ECMCommander.Interfaces.Ribbon.Tests
